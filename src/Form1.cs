@@ -37,7 +37,7 @@ namespace MabiCommerce
 
             foreach (Transport t in Erinn.AllTransports)
             {
-                transportImages.Images.Add(t.Name, Image.FromFile("data\\icons\\transports\\" + 
+                transportImages.Images.Add(t.Name, Image.FromFile("data/icons/transports/" + 
                     t.Name + ".png"));
 
                 if (t.Required)
@@ -161,7 +161,7 @@ namespace MabiCommerce
             runView.Items.Clear();
 
             // Update the town's icon and item list
-            townIcon.Load("data\\icons\\towns\\" + townList.SelectedItem + ".png");
+            townIcon.Load("data/icons/towns/" + townList.SelectedItem + ".png");
             Town theTown = Erinn.Towns.Find(
                 (delegate(Town t)
                 {
@@ -218,7 +218,7 @@ namespace MabiCommerce
             foreach (Item i in theTown.Items)
             {
                 itemImages.Images.Add(i.Name, Image.FromFile(
-                    "data\\icons\\items\\" + i.Name + ".png"));
+                    "data/icons/items/" + i.Name + ".png"));
                 ListViewItem li = new ListViewItem();
                 // The row's Name is the item name so merchRatingUD_ValueChanged can Find it.
                 // SubItems[1] holds the name and SubItems[2] the status text, which that handler
