@@ -15,12 +15,12 @@ namespace MabiCommerce
     /// </summary>
     public class FormTests : IDisposable
     {
-        private Form1 form = startForm("http://localhost:18643/");
+        private Form1 form = StartForm("http://localhost:18643/");
 
         /// <summary>
         /// Shows a new main window that downloads its prices from server.
         /// </summary>
-        public static Form1 startForm(string server)
+        public static Form1 StartForm(string server)
         {
             Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             Web.Server = server;
@@ -29,14 +29,14 @@ namespace MabiCommerce
             return form;
         }
 
-        public static T find<T>(Form form, string name) where T : Control
+        public static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
         }
 
         private T find<T>(string name) where T : Control
         {
-            return find<T>(form, name);
+            return Find<T>(form, name);
         }
 
         private static Item item(string name)

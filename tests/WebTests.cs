@@ -69,14 +69,14 @@ namespace MabiCommerce
         {
             Web.PostToServer("Mari", "Dunbarton", price("Leather Strap", "Tara", 42));
             Web.PostToServer("Tarlach", "Dunbarton", price("Leather Strap", "Tara", 7));
-            Form1 form = FormTests.startForm(Address);
-            ComboBox townList = FormTests.find<ComboBox>(form, "townList");
+            Form1 form = FormTests.StartForm(Address);
+            ComboBox townList = FormTests.Find<ComboBox>(form, "townList");
 
             // The window starts on "Auto", and Tarlach was named last.
             townList.SelectedItem = "Dunbarton";
-            Assert.Equal(7, FormTests.find<NumericUpDown>(form, "Tara|Leather Strap").Value);
-            FormTests.find<ComboBox>(form, "serverName").SelectedItem = "Mari";
-            Assert.Equal(42, FormTests.find<NumericUpDown>(form, "Tara|Leather Strap").Value);
+            Assert.Equal(7, FormTests.Find<NumericUpDown>(form, "Tara|Leather Strap").Value);
+            FormTests.Find<ComboBox>(form, "serverName").SelectedItem = "Mari";
+            Assert.Equal(42, FormTests.Find<NumericUpDown>(form, "Tara|Leather Strap").Value);
             form.Dispose();
         }
     }
