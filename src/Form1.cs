@@ -305,7 +305,7 @@ namespace MabiCommerce
             inventoryLabel.Text = "Inventory: " + theItem.NumberAvailable;
 
             // Clear the prices
-            foreach( Control c in profitPanel.Controls )
+            foreach( Control c in new System.Collections.ArrayList(profitPanel.Controls) )
             {
                 profitPanel.Controls.Remove(c);
                 c.Dispose();
@@ -513,10 +513,12 @@ namespace MabiCommerce
         private Dictionary<string, Dictionary<string, int>> getTouchedPrices()
         {
             // Uses the same shape the download returns: item name, then destination name, then
-            // price. Items of every town are included.
+            // price. Only the selected town's items are included, as the upload is filed under
+            // that town; other towns keep their marks until their own upload.
             Dictionary<string, Dictionary<string, int>> profits = 
                 new Dictionary<string, Dictionary<string, int>>();
-            foreach (Town t in Erinn.Towns)
+            foreach (Town t in Erinn.Towns.FindAll(
+                delegate(Town town) { return town.Name.Equals(townList.SelectedItem); }))
             {
                 foreach (Item i in t.Items)
                 {

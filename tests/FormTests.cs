@@ -172,6 +172,12 @@ namespace MabiCommerce
                 .SelectedItem).Text);
             Assert.Equal("120/120", find<Label>("currentWeightLabel").Text);
             Assert.Equal(120, find<ProgressBar>("currentWeightBar").Value);
+
+            // An edit is uploaded with its own town only.
+            find<NumericUpDown>("Tara|Dried Herbs").Value = 25;
+            find<ComboBox>("townList").SelectedItem = "Bangor";
+            find<Button>("calculateBtn").PerformClick();
+            Assert.Equal(new[] { "Tara" }, item("Dried Herbs").Touched.Select(t => t.Name));
         }
 
         [Fact]
