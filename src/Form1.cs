@@ -394,7 +394,7 @@ namespace MabiCommerce
             }
         }
 
-        private void comboBoxEx1_SelectedIndexChanged(object sender, EventArgs e)
+        private void transportDropDown_SelectedIndexChanged(object sender, EventArgs e)
         {
             Transport t = Erinn.AllTransports.Find(
                 (delegate(Transport tport)
@@ -544,8 +544,8 @@ namespace MabiCommerce
             
             CommerceRun run = runs[runView.SelectedIndices[0]];
             // Valid because the dropdown lists every transport in Erinn.AllTransports order. This
-            // fires comboBoxEx1_SelectedIndexChanged, which sets the bar's Maximum before Value is
-            // set below.
+            // fires transportDropDown_SelectedIndexChanged, which sets the bar's Maximum before
+            // Value is set below.
             transportDropDown.SelectedIndex = Erinn.AllTransports.IndexOf(run.TransportMode);
             // Load is item weight times count, e.g. weight 5 and 20 items give 100.
             currentWeightLabel.Text = run.TheItem.Weight * run.NumberOfItems +
@@ -905,7 +905,7 @@ namespace MabiCommerce
             this.transportDropDown.Name = "transportDropDown";
             this.transportDropDown.Size = new System.Drawing.Size(239, 56);
             this.transportDropDown.TabIndex = 0;
-            this.transportDropDown.SelectedIndexChanged += new System.EventHandler(this.comboBoxEx1_SelectedIndexChanged);
+            this.transportDropDown.SelectedIndexChanged += new System.EventHandler(this.transportDropDown_SelectedIndexChanged);
             // 
             // transportImages
             // 
