@@ -86,8 +86,7 @@ namespace MabiCommerce
             {
                 int x, y;
                 Point p;
-                IntPtr lparam = m.LParam;
-                x = (short)(lparam.ToInt32() & 0xFFFF);
+                x = (short)(m.LParam.ToInt32() & 0xFFFF);
                 // LParam holds screen coordinates as signed 16-bit halves. The short casts keep
                 // negative values, which occur on monitors left of or above the primary one.
                 y = (short)((m.LParam.ToInt32() & 0xFFFF0000) >> 16);
